@@ -14,9 +14,9 @@ namespace 至赢鞋店管理系统
 			string prompt = "请输入打折比例 如：85 代表原价的85% 即85折，输入完成按回车键！ ";
 			string title = "输入提示框！";
 			str2 = "";
-			// Conversions.ToInteger throws on a non-numeric entry, and on an empty string when
+			// The handler returns, keeping Label29, on a non-numeric entry, and on an empty string when
 			// Cancel is pressed; 300,100 place the box on screen.
-			xx = Conversions.ToInteger(Interaction.InputBox(prompt, title, str2, 300, 100));
+			if (!int.TryParse(Interaction.InputBox(prompt, title, str2, 300, 100), out xx)) return;
 			this.Label29.Text = Conversions.ToString(xx);
 			// Focus returns to the item-code box so the next code can be typed at once.
 			this.bianhao.Focus();
